@@ -19,9 +19,9 @@ namespace SerialAlarm
 
         private void ProgramDevice_Load(object sender, EventArgs e)
         {
-            foreach (string str in SerialPort.GetPortNames())
+            foreach (string portName in SerialPort.GetPortNames())
             {
-                cbxSerial.Items.Add(str);
+                cbxSerial.Items.Add(portName);
             }
             string lastComPort = SerialAlarm.Properties.Settings.Default.LastComPort;
             try
